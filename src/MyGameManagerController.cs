@@ -30,10 +30,9 @@ public class MyGameManagerController : MonoBehaviour
         {
             Debug.Log("killer--MyGameManagerController--创建控制类");
             GameObject obj = new GameObject();
-            obj.AddComponent<MyGameManagerController>();
+            instance = obj.AddComponent<MyGameManagerController>();
             obj.name = "MyGameManagerController";
             obj.SetActive(true);
-            // instance is set only in Start, so earlier calls each create another object.
             DontDestroyOnLoad(obj.gameObject);
             return obj.GetComponent<MyGameManagerController>();
         }
