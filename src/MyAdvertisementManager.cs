@@ -2,18 +2,20 @@ using UnityEngine;
 
 public class MyAdvertisementManager
 {
+    static AndroidJavaClass bridge = new AndroidJavaClass("org.roid.sharp.ILBridge");
+
     public static void OnShowVideoAds()
     {
-        new AndroidJavaClass("org.roid.sharp.ILBridge").CallStatic("showVideo");
+        bridge.CallStatic("showVideo");
     }
 
     public static void OnShowBannerAds(bool value)
     {
-        new AndroidJavaClass("org.roid.sharp.ILBridge").CallStatic("showBanner", value);
+        bridge.CallStatic("showBanner", value);
     }
 
     public static void OnShowInnerAds(int value)
     {
-        new AndroidJavaClass("org.roid.sharp.ILBridge").CallStatic("showInterstitial", value);
+        bridge.CallStatic("showInterstitial", value);
     }
 }

@@ -45,7 +45,7 @@ public class MyGameManagerController : MonoBehaviour
         Debug.Log("killer MyGameCtrl  ShowVideoAd");
         // Only the latest action is kept; a second call before completion replaces it.
         mAction = action;
-        AndroidJavaClass jc = new AndroidJavaClass("org.roid.sharp.ILBridge");
+        using AndroidJavaClass jc = new AndroidJavaClass("org.roid.sharp.ILBridge");
         // The bridge calls WatchVideoSuccess back on the object with this name, so renaming either
         // stops rewards.
         jc.CallStatic("setVideoCompleteCallback", new object[]{ this.gameObject.name, "WatchVideoSuccess", "rewardId"});

@@ -76,11 +76,15 @@ namespace UnityEngine
 
     // No Java runs here: this stands in for the Java ad bridge org.roid.sharp.ILBridge.
     // A video is watched at once; the callback goes to the first object of its name.
-    public class AndroidJavaClass
+    public class AndroidJavaClass : System.IDisposable
     {
         static object[] callback;
 
         public AndroidJavaClass(string className)
+        {
+        }
+
+        public void Dispose()
         {
         }
 
