@@ -33,7 +33,7 @@ public class MyGameManagerController : MonoBehaviour
             instance = obj.AddComponent<MyGameManagerController>();
             obj.name = "MyGameManagerController";
             obj.SetActive(true);
-            DontDestroyOnLoad(obj.gameObject);
+            DontDestroyOnLoad(obj);
             return obj.GetComponent<MyGameManagerController>();
         }
         else

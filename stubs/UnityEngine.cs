@@ -9,7 +9,6 @@ namespace UnityEngine
     {
         internal MonoBehaviour component;
         public string name;
-        public GameObject gameObject => this;
 
         public void SetActive(bool value)
         {
